@@ -12,8 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// [Preserve] so that managed code stripping keeps them even when no code calls them. Each body
     /// exists to be compiled, not to produce a result.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         #region TMPro_TMP_SpriteAsset
 

@@ -19,7 +19,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// compilation has no code for them when visual scripts reach them by reflection.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// This method and its siblings all follow the same pattern. They call the
