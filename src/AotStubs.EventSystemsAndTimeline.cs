@@ -28,8 +28,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // that instantiation ahead of time. The last type argument is the return type. The
             // truth test takes one Object and yields a bool, which gives two type arguments.
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -52,8 +52,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object, bool>. Equality and inequality share this exact signature, so
             // one closed type covers the invokers for both operators.
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -72,8 +72,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // new generic code, but it keeps this stub complete on its own if the equality stub is
             // removed.
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -87,8 +87,8 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)arg0;
             // Same single-argument instantiation as the PanelRaycaster truth test.
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -99,8 +99,8 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
             // Same two-argument instantiation as the PanelRaycaster equality stub.
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -110,8 +110,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -124,8 +124,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -135,8 +135,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -146,8 +146,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -160,8 +160,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -171,8 +171,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -182,8 +182,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -196,8 +196,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -207,8 +207,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -218,8 +218,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -232,8 +232,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -243,8 +243,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -254,8 +254,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -268,8 +268,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -279,8 +279,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -290,8 +290,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -304,8 +304,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -315,8 +315,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -326,8 +326,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -339,8 +339,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -350,8 +350,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -361,8 +361,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -374,8 +374,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -385,8 +385,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -396,8 +396,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -410,8 +410,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -421,8 +421,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -432,8 +432,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -448,8 +448,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // The closed invoker types were already named by the event-system stubs. Naming them
             // again adds no generic code.
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -459,8 +459,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -470,8 +470,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -484,8 +484,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -495,8 +495,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -506,8 +506,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -519,8 +519,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -530,8 +530,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -541,8 +541,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -554,8 +554,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -565,8 +565,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -576,8 +576,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -590,8 +590,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -601,8 +601,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -612,8 +612,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -626,8 +626,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -637,8 +637,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -648,8 +648,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -661,8 +661,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -672,8 +672,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         [Preserve]
@@ -683,8 +683,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -696,8 +696,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0);
+            StaticFunctionInvoker0.Invoke(null);
         }
 
         /// <summary>
@@ -711,8 +711,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null, (object)arg0, (object)arg1);
-            ((InvokerBase)StaticFunctionInvoker0).Invoke(null);
+            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
+            StaticFunctionInvoker0.Invoke(null);
         }
     }
 }
