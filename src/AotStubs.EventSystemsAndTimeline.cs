@@ -27,9 +27,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // closed type StaticFunctionInvoker<UnityEngine.Object, bool> here makes it compile
             // that instantiation ahead of time. The last type argument is the return type. The
             // truth test takes one Object and yields a bool, which gives two type arguments.
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -51,9 +51,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Two parameters plus the bool result give three type arguments: <UnityEngine.Object,
             // UnityEngine.Object, bool>. Equality and inequality share this exact signature, so
             // one closed type covers the invokers for both operators.
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -71,9 +71,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the same closed invoker type as in the equality stub. Repeating it adds no
             // new generic code, but it keeps this stub complete on its own if the equality stub is
             // removed.
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -86,9 +86,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
             // Same single-argument instantiation as the PanelRaycaster truth test.
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -98,9 +98,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
             // Same two-argument instantiation as the PanelRaycaster equality stub.
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -109,9 +109,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -123,9 +123,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -134,9 +134,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -145,9 +145,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -170,9 +170,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -181,9 +181,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -195,9 +195,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -206,9 +206,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -217,9 +217,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -231,9 +231,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -242,9 +242,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -253,9 +253,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -267,9 +267,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -278,9 +278,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -289,9 +289,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -303,9 +303,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -314,9 +314,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -325,9 +325,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -338,9 +338,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -349,9 +349,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -360,9 +360,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -373,9 +373,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -384,9 +384,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -395,9 +395,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -409,9 +409,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -420,9 +420,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -431,9 +431,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -447,9 +447,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)arg0;
             // The closed invoker types were already named by the event-system stubs. Naming them
             // again adds no generic code.
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -458,9 +458,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -469,9 +469,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -483,9 +483,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -494,9 +494,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -505,9 +505,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -518,9 +518,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -529,9 +529,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -540,9 +540,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -553,9 +553,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -564,9 +564,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -575,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -589,9 +589,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -600,9 +600,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -611,9 +611,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -625,9 +625,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -636,9 +636,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -647,9 +647,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -660,9 +660,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -671,9 +671,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -682,9 +682,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 != arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -695,9 +695,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             _ = (bool)arg0;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -710,9 +710,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             _ = arg0 == arg1;
-            var StaticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker0.Invoke(null, arg0, arg1);
-            StaticFunctionInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
     }
 }
