@@ -24,7 +24,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// <summary>
         /// This method and its siblings all follow the same pattern. They call the
         /// `UnityEngine.Object` operator directly, then build and call a static invoker for it.
-        /// Only the method name and the cast type in the invoke calls differ between them.
+        /// Only the method name differs between them.
         /// </summary>
         [Preserve]
         static public void Cinemachine_Editor_CinemachineTool_op_Inequality()
@@ -40,10 +40,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // compiler emit code for this instantiation. A different argument list, or a different
             // order, would produce a different instantiation and leave this one out.
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            // The instance argument is a typed null. Only the compile-time type of this expression
-            // matters, so the static type of the call is written into the build. No instance is
-            // needed because the operator being kept is static.
-            staticFunctionInvoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            // The instance argument is null. No instance is needed because the operator being kept
+            // is static.
+            staticFunctionInvoker1.Invoke(null, a, b);
             // This call passes no operand arguments, so the overload without operands is also
             // referenced and kept. The values never matter, since the point is for the code path
             // to exist.
@@ -64,7 +63,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This invoker takes one operand and returns Boolean, matching the unary truth test.
             // The comparison methods use the two-operand form instead.
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke(null, (UnityEngine.Object)a);
+            staticFunctionInvoker1.Invoke(null, a);
             staticFunctionInvoker1.Invoke(null);
         }
         /// <summary>
@@ -80,7 +79,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // matters here.
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            staticFunctionInvoker1.Invoke(null, a, b);
             staticFunctionInvoker1.Invoke(null);
         }
         /// <summary>
@@ -93,7 +92,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            staticFunctionInvoker1.Invoke(null, a, b);
             staticFunctionInvoker1.Invoke(null);
         }
         /// <summary>
@@ -105,7 +104,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             var r1 = (bool)a;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke(null, (UnityEngine.Object)a);
+            staticFunctionInvoker1.Invoke(null, a);
             staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
@@ -114,7 +113,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            staticFunctionInvoker1.Invoke(null, a, b);
             staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
@@ -123,24 +122,17 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            staticFunctionInvoker1.Invoke(null, a, b);
             staticFunctionInvoker1.Invoke(null);
         }
-        /// <summary>
-        /// From here on, the call sites cast the null instance to the named type instead of passing
-        /// an untyped null.
-        /// </summary>
         [Preserve]
         static public void Unity_VisualScripting_ScriptGraphAsset_op_Implicit()
         {
             UnityEngine.Object a = null;
             var r1 = (bool)a;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            // Casting null to `ScriptGraphAsset` gives the instance argument that static type, so
-            // each component type gets its own call site. The operator called is still the one
-            // declared on `UnityEngine.Object`.
-            staticFunctionInvoker1.Invoke((ScriptGraphAsset)null, (UnityEngine.Object)a);
-            staticFunctionInvoker1.Invoke((ScriptGraphAsset)null);
+            staticFunctionInvoker1.Invoke(null, a);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void Unity_VisualScripting_ScriptGraphAsset_op_Equality()
@@ -148,8 +140,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((ScriptGraphAsset)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((ScriptGraphAsset)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void Unity_VisualScripting_ScriptGraphAsset_op_Inequality()
@@ -157,12 +149,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((ScriptGraphAsset)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((ScriptGraphAsset)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         /// <summary>
         /// The `ScriptMachine` stubs below use the same three operators. They differ only in the
-        /// cast type.
+        /// name.
         /// </summary>
         [Preserve]
         static public void Unity_VisualScripting_ScriptMachine_op_Implicit()
@@ -170,8 +162,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             var r1 = (bool)a;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((ScriptMachine)null, (UnityEngine.Object)a);
-            staticFunctionInvoker1.Invoke((ScriptMachine)null);
+            staticFunctionInvoker1.Invoke(null, a);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void Unity_VisualScripting_ScriptMachine_op_Equality()
@@ -179,8 +171,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((ScriptMachine)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((ScriptMachine)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void Unity_VisualScripting_ScriptMachine_op_Inequality()
@@ -188,8 +180,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((ScriptMachine)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((ScriptMachine)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         /// <summary>
         /// This starts the text-rendering component types. Each one gets the truth test, equality
@@ -201,8 +193,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             var r1 = (bool)a;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TextContainer)null, (UnityEngine.Object)a);
-            staticFunctionInvoker1.Invoke((TextContainer)null);
+            staticFunctionInvoker1.Invoke(null, a);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TextContainer_op_Equality()
@@ -210,8 +202,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TextContainer)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TextContainer)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TextContainer_op_Inequality()
@@ -219,8 +211,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TextContainer)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TextContainer)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TextMeshPro_op_Implicit()
@@ -228,8 +220,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             var r1 = (bool)a;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TextMeshPro)null, (UnityEngine.Object)a);
-            staticFunctionInvoker1.Invoke((TextMeshPro)null);
+            staticFunctionInvoker1.Invoke(null, a);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TextMeshPro_op_Equality()
@@ -237,8 +229,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TextMeshPro)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TextMeshPro)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TextMeshPro_op_Inequality()
@@ -246,8 +238,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TextMeshPro)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TextMeshPro)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TextMeshProUGUI_op_Implicit()
@@ -255,8 +247,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             var r1 = (bool)a;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TextMeshProUGUI)null, (UnityEngine.Object)a);
-            staticFunctionInvoker1.Invoke((TextMeshProUGUI)null);
+            staticFunctionInvoker1.Invoke(null, a);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TextMeshProUGUI_op_Equality()
@@ -264,8 +256,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TextMeshProUGUI)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TextMeshProUGUI)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TextMeshProUGUI_op_Inequality()
@@ -273,8 +265,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TextMeshProUGUI)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TextMeshProUGUI)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_Asset_op_Implicit()
@@ -282,8 +274,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             var r1 = (bool)a;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_Asset)null, (UnityEngine.Object)a);
-            staticFunctionInvoker1.Invoke((TMP_Asset)null);
+            staticFunctionInvoker1.Invoke(null, a);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_Asset_op_Equality()
@@ -291,8 +283,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_Asset)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_Asset)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_Asset_op_Inequality()
@@ -300,8 +292,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_Asset)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_Asset)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_ColorGradient_op_Implicit()
@@ -309,8 +301,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             var r1 = (bool)a;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_ColorGradient)null, (UnityEngine.Object)a);
-            staticFunctionInvoker1.Invoke((TMP_ColorGradient)null);
+            staticFunctionInvoker1.Invoke(null, a);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_ColorGradient_op_Equality()
@@ -318,8 +310,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_ColorGradient)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_ColorGradient)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_ColorGradient_op_Inequality()
@@ -327,8 +319,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_ColorGradient)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_ColorGradient)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_Dropdown_op_Implicit()
@@ -336,8 +328,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             var r1 = (bool)a;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_Dropdown)null, (UnityEngine.Object)a);
-            staticFunctionInvoker1.Invoke((TMP_Dropdown)null);
+            staticFunctionInvoker1.Invoke(null, a);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_Dropdown_op_Equality()
@@ -345,8 +337,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_Dropdown)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_Dropdown)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_Dropdown_op_Inequality()
@@ -354,8 +346,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_Dropdown)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_Dropdown)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_FontAsset_op_Implicit()
@@ -363,8 +355,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             var r1 = (bool)a;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_FontAsset)null, (UnityEngine.Object)a);
-            staticFunctionInvoker1.Invoke((TMP_FontAsset)null);
+            staticFunctionInvoker1.Invoke(null, a);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_FontAsset_op_Equality()
@@ -372,8 +364,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_FontAsset)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_FontAsset)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_FontAsset_op_Inequality()
@@ -381,8 +373,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_FontAsset)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_FontAsset)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_InputField_op_Implicit()
@@ -390,8 +382,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             var r1 = (bool)a;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_InputField)null, (UnityEngine.Object)a);
-            staticFunctionInvoker1.Invoke((TMP_InputField)null);
+            staticFunctionInvoker1.Invoke(null, a);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_InputField_op_Equality()
@@ -399,8 +391,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_InputField)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_InputField)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_InputField_op_Inequality()
@@ -408,8 +400,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_InputField)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_InputField)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_InputValidator_op_Implicit()
@@ -417,8 +409,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             var r1 = (bool)a;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_InputValidator)null, (UnityEngine.Object)a);
-            staticFunctionInvoker1.Invoke((TMP_InputValidator)null);
+            staticFunctionInvoker1.Invoke(null, a);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_InputValidator_op_Equality()
@@ -426,8 +418,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_InputValidator)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_InputValidator)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_InputValidator_op_Inequality()
@@ -435,13 +427,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_InputValidator)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_InputValidator)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
-        /// <summary>
-        /// Like the first stubs, this group passes an untyped null as the instance rather than a
-        /// cast to the named type.
-        /// </summary>
         [Preserve]
         static public void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
         {
@@ -450,7 +438,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
             // An untyped null here carries no type at the call site. Only the invoker's generic
             // arguments determine which code is kept.
-            staticFunctionInvoker1.Invoke(null, (UnityEngine.Object)a);
+            staticFunctionInvoker1.Invoke(null, a);
             staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
@@ -459,7 +447,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            staticFunctionInvoker1.Invoke(null, a, b);
             staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
@@ -468,7 +456,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            staticFunctionInvoker1.Invoke(null, a, b);
             staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
@@ -477,8 +465,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             var r1 = (bool)a;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_ScrollbarEventHandler)null, (UnityEngine.Object)a);
-            staticFunctionInvoker1.Invoke((TMP_ScrollbarEventHandler)null);
+            staticFunctionInvoker1.Invoke(null, a);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_ScrollbarEventHandler_op_Equality()
@@ -486,8 +474,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_ScrollbarEventHandler)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_ScrollbarEventHandler)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
@@ -495,8 +483,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_ScrollbarEventHandler)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_ScrollbarEventHandler)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_SelectionCaret_op_Implicit()
@@ -504,8 +492,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             var r1 = (bool)a;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_SelectionCaret)null, (UnityEngine.Object)a);
-            staticFunctionInvoker1.Invoke((TMP_SelectionCaret)null);
+            staticFunctionInvoker1.Invoke(null, a);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_SelectionCaret_op_Equality()
@@ -513,8 +501,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_SelectionCaret)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_SelectionCaret)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_SelectionCaret_op_Inequality()
@@ -522,8 +510,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_SelectionCaret)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_SelectionCaret)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_Settings_op_Implicit()
@@ -531,8 +519,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             var r1 = (bool)a;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_Settings)null, (UnityEngine.Object)a);
-            staticFunctionInvoker1.Invoke((TMP_Settings)null);
+            staticFunctionInvoker1.Invoke(null, a);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_Settings_op_Equality()
@@ -540,8 +528,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_Settings)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_Settings)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_Settings_op_Inequality()
@@ -549,8 +537,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_Settings)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_Settings)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_SpriteAnimator_op_Implicit()
@@ -558,8 +546,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             var r1 = (bool)a;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_SpriteAnimator)null, (UnityEngine.Object)a);
-            staticFunctionInvoker1.Invoke((TMP_SpriteAnimator)null);
+            staticFunctionInvoker1.Invoke(null, a);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_SpriteAnimator_op_Equality()
@@ -567,8 +555,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_SpriteAnimator)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_SpriteAnimator)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_SpriteAnimator_op_Inequality()
@@ -576,8 +564,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a != b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_SpriteAnimator)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_SpriteAnimator)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
         /// <summary>
         /// This type appears with only the truth test and equality stubs. The class ends after its
@@ -589,8 +577,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             var r1 = (bool)a;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_SpriteAsset)null, (UnityEngine.Object)a);
-            staticFunctionInvoker1.Invoke((TMP_SpriteAsset)null);
+            staticFunctionInvoker1.Invoke(null, a);
+            staticFunctionInvoker1.Invoke(null);
         }
         [Preserve]
         static public void TMPro_TMP_SpriteAsset_op_Equality()
@@ -598,8 +586,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null, b = null;
             var r1 = a == b;
             var staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,Boolean>(null);
-            staticFunctionInvoker1.Invoke((TMP_SpriteAsset)null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-            staticFunctionInvoker1.Invoke((TMP_SpriteAsset)null);
+            staticFunctionInvoker1.Invoke(null, a, b);
+            staticFunctionInvoker1.Invoke(null);
         }
     }
 }

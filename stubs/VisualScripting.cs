@@ -1,6 +1,6 @@
 // Stand-in for Unity's Visual Scripting package, which no registry serves. It holds only what
-// src/ names: the invoker base class, the two static function invokers the stubs build, the two
-// types the stubs cast to, and the namespace of the serializer's using lines.
+// src/ names: the invoker base class, the two static function invokers the stubs build, and the
+// namespace of the serializer's using lines.
 
 using System.Reflection;
 
@@ -52,14 +52,6 @@ namespace Unity.VisualScripting
         public StaticFunctionInvoker(MethodInfo methodInfo) : base(methodInfo)
         {
         }
-    }
-
-    public class ScriptGraphAsset : UnityEngine.Object
-    {
-    }
-
-    public class ScriptMachine : UnityEngine.Object
-    {
     }
 }
 
