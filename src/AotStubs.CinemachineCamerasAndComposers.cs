@@ -24,18 +24,18 @@ namespace Unity.VisualScripting.Generated.Aot
             // existence check behind a test like if (component). The result is stored in a local
             // only because a bare cast is not a legal C# statement. With a null operand the
             // operator yields false, and that value is not read.
-            bool bool_op_implicit_Object1 = (bool)dummyObject;
+            bool result = (bool)dummyObject;
             // Closing StaticFunctionInvoker over UnityEngine.Object and bool (the parameter type
             // first, the return type last) puts that concrete generic instantiation into the
             // build. A target that cannot compile code at run time cannot create it later.
-            var bool_op_implicit_Object1_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // This call references the overload that takes the operand directly, so that entry
             // point of the instantiation is compiled as well. The first null fills the target
             // slot; the operator is static, so there is no instance to pass.
-            bool_op_implicit_Object1_ExposedParam.Invoke(null, dummyObject);
+            invoker.Invoke(null, dummyObject);
             // The target-only overload is a different method on the same instantiation and needs
             // its own reference. Keep both calls, because each one covers a different entry point.
-            bool_op_implicit_Object1_ExposedParam.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -49,15 +49,15 @@ namespace Unity.VisualScripting.Generated.Aot
             // Comparing the variable with itself is enough to reference the overloaded ==, because
             // the operands only need the static type UnityEngine.Object. With two nulls it yields
             // true, and the local is not read; a bare comparison would not compile as a statement.
-            bool equality_Object2 = dummyObject == dummyObject;
+            bool result = dummyObject == dummyObject;
             // Two operand types and then the result, matching the binary operator. This is a
             // different closed generic type from the one in the implicit stub, so that stub does
             // not cover it.
-            var equality_Object2_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Both overloads again: this one takes both operands, and the next line uses the
             // target-only form.
-            equality_Object2_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object2_ExposedParam.Invoke(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -71,10 +71,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // Binds to op_Inequality, which yields false for two nulls. The invoker below has the
             // same closed type as the one in the equality stub, but its calls still reference the
             // inequality path from this stub.
-            bool inequality_Object3 = dummyObject != dummyObject;
-            var inequality_Object3_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object3_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object3_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -86,30 +86,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineExternalCamera_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object4 = (bool)dummyObject;
-            var bool_op_implicit_Object4_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object4_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object4_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineExternalCamera_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object5 = dummyObject == dummyObject;
-            var equality_Object5_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object5_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object5_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineExternalCamera_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object6 = dummyObject != dummyObject;
-            var inequality_Object6_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object6_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object6_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -119,30 +119,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineFollowZoom_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object7 = (bool)dummyObject;
-            var bool_op_implicit_Object7_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object7_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object7_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineFollowZoom_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object8 = dummyObject == dummyObject;
-            var equality_Object8_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object8_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object8_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineFollowZoom_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object9 = dummyObject != dummyObject;
-            var inequality_Object9_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object9_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object9_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -152,30 +152,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineFreeLook_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object10 = (bool)dummyObject;
-            var bool_op_implicit_Object10_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object10_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object10_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineFreeLook_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object11 = dummyObject == dummyObject;
-            var equality_Object11_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object11_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object11_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineFreeLook_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object12 = dummyObject != dummyObject;
-            var inequality_Object12_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object12_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object12_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -186,30 +186,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineMixingCamera_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object13 = (bool)dummyObject;
-            var bool_op_implicit_Object13_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object13_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object13_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineMixingCamera_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object14 = dummyObject == dummyObject;
-            var equality_Object14_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object14_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object14_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineMixingCamera_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object15 = dummyObject != dummyObject;
-            var inequality_Object15_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object15_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object15_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -219,30 +219,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachinePath_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object16 = (bool)dummyObject;
-            var bool_op_implicit_Object16_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object16_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object16_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachinePath_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object17 = dummyObject == dummyObject;
-            var equality_Object17_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object17_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object17_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachinePath_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object18 = dummyObject != dummyObject;
-            var inequality_Object18_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object18_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object18_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -252,30 +252,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachinePipeline_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object19 = (bool)dummyObject;
-            var bool_op_implicit_Object19_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object19_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object19_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachinePipeline_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object20 = dummyObject == dummyObject;
-            var equality_Object20_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object20_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object20_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachinePipeline_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object21 = dummyObject != dummyObject;
-            var inequality_Object21_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object21_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object21_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -285,30 +285,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachinePixelPerfect_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object22 = (bool)dummyObject;
-            var bool_op_implicit_Object22_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object22_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object22_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachinePixelPerfect_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object23 = dummyObject == dummyObject;
-            var equality_Object23_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object23_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object23_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachinePixelPerfect_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object24 = dummyObject != dummyObject;
-            var inequality_Object24_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object24_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object24_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -318,30 +318,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineSmoothPath_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object25 = (bool)dummyObject;
-            var bool_op_implicit_Object25_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object25_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object25_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineSmoothPath_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object26 = dummyObject == dummyObject;
-            var equality_Object26_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object26_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object26_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineSmoothPath_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object27 = dummyObject != dummyObject;
-            var inequality_Object27_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object27_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object27_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -351,30 +351,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineStateDrivenCamera_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object28 = (bool)dummyObject;
-            var bool_op_implicit_Object28_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object28_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object28_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineStateDrivenCamera_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object29 = dummyObject == dummyObject;
-            var equality_Object29_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object29_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object29_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineStateDrivenCamera_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object30 = dummyObject != dummyObject;
-            var inequality_Object30_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object30_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object30_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -384,30 +384,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineStoryboard_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object31 = (bool)dummyObject;
-            var bool_op_implicit_Object31_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object31_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object31_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineStoryboard_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object32 = dummyObject == dummyObject;
-            var equality_Object32_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object32_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object32_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineStoryboard_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object33 = dummyObject != dummyObject;
-            var inequality_Object33_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object33_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object33_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -417,30 +417,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineTargetGroup_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object34 = (bool)dummyObject;
-            var bool_op_implicit_Object34_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object34_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object34_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineTargetGroup_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object35 = dummyObject == dummyObject;
-            var equality_Object35_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object35_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object35_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineTargetGroup_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object36 = dummyObject != dummyObject;
-            var inequality_Object36_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object36_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object36_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -450,30 +450,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineVirtualCamera_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object37 = (bool)dummyObject;
-            var bool_op_implicit_Object37_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object37_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object37_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineVirtualCamera_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object38 = dummyObject == dummyObject;
-            var equality_Object38_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object38_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object38_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineVirtualCamera_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object39 = dummyObject != dummyObject;
-            var inequality_Object39_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object39_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object39_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -483,30 +483,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Cinemachine3rdPersonFollow_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object40 = (bool)dummyObject;
-            var bool_op_implicit_Object40_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object40_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object40_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_Cinemachine3rdPersonFollow_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object41 = dummyObject == dummyObject;
-            var equality_Object41_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object41_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object41_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_Cinemachine3rdPersonFollow_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object42 = dummyObject != dummyObject;
-            var inequality_Object42_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object42_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object42_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -516,30 +516,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineBasicMultiChannelPerlin_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object43 = (bool)dummyObject;
-            var bool_op_implicit_Object43_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object43_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object43_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineBasicMultiChannelPerlin_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object44 = dummyObject == dummyObject;
-            var equality_Object44_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object44_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object44_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineBasicMultiChannelPerlin_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object45 = dummyObject != dummyObject;
-            var inequality_Object45_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object45_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object45_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -549,30 +549,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineComposer_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object46 = (bool)dummyObject;
-            var bool_op_implicit_Object46_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object46_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object46_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineComposer_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object47 = dummyObject == dummyObject;
-            var equality_Object47_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object47_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object47_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineComposer_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object48 = dummyObject != dummyObject;
-            var inequality_Object48_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object48_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object48_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -582,30 +582,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineFramingTransposer_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object49 = (bool)dummyObject;
-            var bool_op_implicit_Object49_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object49_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object49_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineFramingTransposer_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object50 = dummyObject == dummyObject;
-            var equality_Object50_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object50_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object50_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineFramingTransposer_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object51 = dummyObject != dummyObject;
-            var inequality_Object51_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object51_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object51_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -615,30 +615,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineGroupComposer_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object52 = (bool)dummyObject;
-            var bool_op_implicit_Object52_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object52_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object52_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineGroupComposer_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object53 = dummyObject == dummyObject;
-            var equality_Object53_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object53_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object53_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineGroupComposer_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object54 = dummyObject != dummyObject;
-            var inequality_Object54_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object54_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object54_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -648,30 +648,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineHardLockToTarget_op_Implicit()
         {
             UnityEngine.Object dummyObject = null;
-            bool bool_op_implicit_Object55 = (bool)dummyObject;
-            var bool_op_implicit_Object55_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            bool_op_implicit_Object55_ExposedParam.Invoke(null, dummyObject);
-            bool_op_implicit_Object55_ExposedParam.Invoke(null);
+            bool result = (bool)dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineHardLockToTarget_op_Equality()
         {
             UnityEngine.Object dummyObject = null;
-            bool equality_Object56 = dummyObject == dummyObject;
-            var equality_Object56_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            equality_Object56_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            equality_Object56_ExposedParam.Invoke(null);
+            bool result = dummyObject == dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineHardLockToTarget_op_Inequality()
         {
             UnityEngine.Object dummyObject = null;
-            bool inequality_Object57 = dummyObject != dummyObject;
-            var inequality_Object57_ExposedParam = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            inequality_Object57_ExposedParam.Invoke(null, dummyObject, dummyObject);
-            inequality_Object57_ExposedParam.Invoke(null);
+            bool result = dummyObject != dummyObject;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, dummyObject, dummyObject);
+            invoker.Invoke(null);
         }
     }
 }
